@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 
 using MVPClassLib.DataAccess;
 
-using AlravanMVP.Dashboard;
 using AlravanMVP.General;
 using AlravanMVP.Helpers;
 
