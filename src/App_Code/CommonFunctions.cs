@@ -14,12 +14,12 @@ namespace AlravanMVP.General
 
         public DataTable GetPageContentText(int FormId, int LangId)
         {
-            return ObjDA.GetDataTable("SELECT ContentText FROM PageContent WHERE FormId = " + FormId);
+            return ObjDA.GetDataTable("SELECT ContentText FROM PageContent WHERE FormId = " + FormId + " AND LangId = " + LangId);
         }
 
         public DataTable GetWebBanners(int FormId, int LangId)
         {
-            return ObjDA.GetDataTable("SELECT ImageUrl FROM WebBanner WHERE FormId = " + FormId);
+            return ObjDA.GetDataTable("SELECT ImageUrl FROM WebBanner WHERE FormId = " + FormId + " AND LangId = " + LangId);
         }
     }
 }
